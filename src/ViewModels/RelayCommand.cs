@@ -5,7 +5,7 @@ namespace ConfigRX500.ViewModels
 {
   public class RelayCommand : ICommand
   {
-    private readonly Action<object> _mAction;
+    private readonly Action<object> _action;
     private readonly Predicate<object> _canExecute;
 
     /// <summary>
@@ -29,7 +29,7 @@ namespace ConfigRX500.ViewModels
         throw new ArgumentNullException("execute");
       }
 
-      _mAction = action;
+      _action = action;
       _canExecute = canExecute;
     }
 
@@ -44,7 +44,7 @@ namespace ConfigRX500.ViewModels
       // The cast throws InvalidCastException for any non-string, non-null CommandParameter; null
       // passes through.
       var actionParameter = (string)parameter;
-      _mAction(actionParameter);
+      _action(actionParameter);
     }
   }
 }

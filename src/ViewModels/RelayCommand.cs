@@ -43,8 +43,7 @@ namespace ConfigRX500.ViewModels
     {
       // The cast throws InvalidCastException for any non-string, non-null CommandParameter; null
       // passes through.
-      var actionParameter = (string)parameter;
-      _action(actionParameter);
+      _action((string)parameter);
     }
   }
 }
